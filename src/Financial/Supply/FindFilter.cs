@@ -373,6 +373,7 @@ namespace Dorvitec.Supply
             this.txtSupply_No.ShowFilterPanel = true;
             this.txtSupply_No.Size = new System.Drawing.Size(112, 21);
             this.txtSupply_No.TabIndex = 18;
+            this.txtSupply_No.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txtSupply_No_ButtonClick);
             // 
             // cboSort
             // 

@@ -290,8 +290,8 @@ namespace Dorvitec.Supply
             if (this.CurrentEditStatus == EditStatus.New)
             {
                 DataTable table = BusinessCommon.BillListAddNewRow(this.DataSource, currID,
-                                                "Suppli_No", typeof(Torvoza.Fgs.Agent.Supply),
-                                                new string[] { "Suppli_No", "Supply_Abv", "Suppli_Na" },
+                                                "Supply_No", typeof(Torvoza.Fgs.Agent.Supply),
+                                                new string[] { "Supply_No", "Supply_Abv", "Supply_Na" },
                                                 new object[] { this.txtSupply_No.Text, this.txtSupply_Abv.Text, this.txtSupply_Na.Text });
 
                 if (table != null)

@@ -1,0 +1,439 @@
+// Replaces DevExpress XtraGrid: GridControl and GridView over a System.Windows.Forms DataGridView bound to a DataTable.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>
+    /// 列：对应 DataGridView 的同名数据列
+    /// </summary>
+    public class GridColumn
+    {
+        private readonly DataGridViewColumn _Column;
+
+        internal GridColumn(DataGridViewColumn column) { _Column = column; }
+
+        public string FieldName { get { return _Column.DataPropertyName; } }
+
+        public string Caption
+        {
+            get { return _Column.HeaderText; }
+            set { _Column.HeaderText = value; }
+        }
+
+        public bool Visible
+        {
+            get { return _Column.Visible; }
+            set { _Column.Visible = value; }
+        }
+    }
+
+    public class GridColumnCollection
+    {
+        private readonly DataGridView _Grid;
+
+        internal GridColumnCollection(DataGridView grid) { _Grid = grid; }
+
+        public GridColumn this[string fieldName]
+        {
+            get
+            {
+                foreach (DataGridViewColumn column in _Grid.Columns)
+                    if (string.Equals(column.DataPropertyName, fieldName, StringComparison.OrdinalIgnoreCase)) return new GridColumn(column);
+                return null;
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int PrevFocusedRowHandle { get; private set; }
+        public int FocusedRowHandle { get; private set; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class ValidateRowEventArgs : EventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row)
+        {
+            RowHandle = rowHandle;
+            Row = row;
+            Valid = true;
+        }
+
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+        public bool Valid { get; set; }
+        public string ErrorText { get; set; }
+    }
+
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+
+    public class InvalidRowExceptionEventArgs : EventArgs
+    {
+        public InvalidRowExceptionEventArgs(int rowHandle, string errorText)
+        {
+            RowHandle = rowHandle;
+            ErrorText = errorText;
+            ExceptionMode = ExceptionMode.DisplayError;
+        }
+
+        public int RowHandle { get; private set; }
+        public string ErrorText { get; set; }
+        public ExceptionMode ExceptionMode { get; set; }
+    }
+
+    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
+
+    /// <summary>
+    /// 视图
+    /// </summary>
+    public class BaseView : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+
+        public virtual GridControl GridControl { get; set; }
+
+        internal virtual void OnDataSourceChanged() { }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+
+        public int RowHandle { get; private set; }
+    }
+
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+
+    public class OptionsBehavior
+    {
+        private readonly GridView _View;
+        private bool _Editable = true;
+
+        internal OptionsBehavior(GridView view) { _View = view; }
+
+        public bool Editable
+        {
+            get { return _Editable; }
+            set { _Editable = value; _View.ApplyOptions(); }
+        }
+    }
+
+    public class OptionsCustomization { public bool AllowSort { get; set; } }
+
+    public class OptionsNavigation { public bool EnterMoveNextColumn { get; set; } }
+
+    public class OptionsSelection { public bool InvertSelection { get; set; } }
+
+    public class OptionsView
+    {
+        public bool ShowFooter { get; set; }
+        public bool ShowGroupPanel { get; set; }
+    }
+
+    /// <summary>
+    /// 表格视图：焦点行、单元格与行的校验、新增与删除行
+    /// </summary>
+    public class GridView : BaseView
+    {
+        private GridControl _GridControl;
+        private int _FocusedRowHandle = -1;
+        private bool _CellEdited;
+        private readonly OptionsBehavior _OptionsBehavior;
+        private readonly OptionsCustomization _OptionsCustomization = new OptionsCustomization();
+        private readonly OptionsNavigation _OptionsNavigation = new OptionsNavigation();
+        private readonly OptionsSelection _OptionsSelection = new OptionsSelection();
+        private readonly OptionsView _OptionsView = new OptionsView();
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event InitNewRowEventHandler InitNewRow;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+
+        public GridView() { _OptionsBehavior = new OptionsBehavior(this); }
+
+        public OptionsBehavior OptionsBehavior { get { return _OptionsBehavior; } }
+        public OptionsCustomization OptionsCustomization { get { return _OptionsCustomization; } }
+        public OptionsNavigation OptionsNavigation { get { return _OptionsNavigation; } }
+        public OptionsSelection OptionsSelection { get { return _OptionsSelection; } }
+        public OptionsView OptionsView { get { return _OptionsView; } }
+
+        public bool HasColumnErrors { get; private set; }
+
+        public override GridControl GridControl
+        {
+            get { return _GridControl; }
+            set
+            {
+                if (_GridControl == value) return;
+                _GridControl = value;
+                DataGridView grid = value.Grid;
+                grid.CurrentCellChanged += delegate { SetFocusedRowHandle(grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex); };
+                grid.CellBeginEdit += delegate { _CellEdited = true; };
+                grid.CellValidating += Grid_CellValidating;
+                grid.UserAddedRow += delegate(object sender, DataGridViewRowEventArgs e)
+                {
+                    if (InitNewRow != null) InitNewRow(this, new InitNewRowEventArgs(e.Row.Index - 1));
+                };
+                grid.RowValidating += Grid_RowValidating;
+                grid.UserDeletingRow += delegate(object sender, DataGridViewRowCancelEventArgs e) { e.Cancel = !ConfirmDeleteRow(); };
+                grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
+                ApplyOptions();
+            }
+        }
+
+        internal DataGridView Grid { get { return _GridControl.Grid; } }
+
+        public GridColumnCollection Columns { get { return new GridColumnCollection(Grid); } }
+
+        public GridColumn FocusedColumn
+        {
+            get { return Grid.CurrentCell == null ? null : new GridColumn(Grid.Columns[Grid.CurrentCell.ColumnIndex]); }
+        }
+
+        public int RowCount
+        {
+            get
+            {
+                DataTable table = _GridControl == null ? null : _GridControl.DataSource as DataTable;
+                return table == null ? 0 : table.DefaultView.Count;
+            }
+        }
+
+        public int FocusedRowHandle
+        {
+            get { return _FocusedRowHandle; }
+            set
+            {
+                if (value >= 0 && value < Grid.Rows.Count)
+                {
+                    foreach (DataGridViewCell cell in Grid.Rows[value].Cells)
+                    {
+                        if (!cell.Visible) continue;
+                        Grid.CurrentCell = cell;
+                        break;
+                    }
+                }
+                SetFocusedRowHandle(value);
+            }
+        }
+
+        private void SetFocusedRowHandle(int rowHandle)
+        {
+            if (rowHandle == _FocusedRowHandle) return;
+            int prev = _FocusedRowHandle;
+            _FocusedRowHandle = rowHandle;
+            if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, rowHandle));
+        }
+
+        internal override void OnDataSourceChanged()
+        {
+            _FocusedRowHandle = -1;
+            HasColumnErrors = false;
+            ApplyOptions();
+            if (RowCount > 0) FocusedRowHandle = 0;
+        }
+
+        public DataRow GetDataRow(int rowHandle)
+        {
+            if (rowHandle < 0 || rowHandle >= Grid.Rows.Count) return null;
+            DataRowView rowView = Grid.Rows[rowHandle].DataBoundItem as DataRowView;
+            return rowView == null ? null : rowView.Row;
+        }
+
+        public DataRow GetFocusedDataRow() { return GetDataRow(_FocusedRowHandle); }
+
+        public object GetFocusedRowCellValue(string fieldName)
+        {
+            DataRow row = GetFocusedDataRow();
+            return row == null ? null : row[fieldName];
+        }
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            GridColumn column = Columns[fieldName];
+            if (column == null || rowHandle < 0 || rowHandle >= Grid.Rows.Count) return;
+            foreach (DataGridViewColumn gridColumn in Grid.Columns)
+                if (gridColumn.DataPropertyName == column.FieldName) Grid.Rows[rowHandle].Cells[gridColumn.Index].Value = value;
+        }
+
+        public void DeleteRow(int rowHandle)
+        {
+            DataRow row = GetDataRow(rowHandle);
+            if (row == null) return;
+            row.Delete();
+            SetFocusedRowHandle(Grid.CurrentCell == null ? -1 : Grid.CurrentCell.RowIndex);
+        }
+
+        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
+
+        /// <summary>
+        /// 提交正在编辑的单元格
+        /// </summary>
+        public void PostEditor()
+        {
+            if (Grid.IsCurrentCellInEditMode) Grid.EndEdit();
+        }
+
+        /// <summary>
+        /// 提交当前行
+        /// </summary>
+        public void UpdateCurrentRow()
+        {
+            if (HasColumnErrors || Grid.CurrentRow == null) return;
+            int rowHandle = Grid.CurrentRow.Index;
+            if (!CheckRow(rowHandle)) return;
+            DataRowView rowView = Grid.CurrentRow.DataBoundItem as DataRowView;
+            if (rowView != null) rowView.EndEdit();
+        }
+
+        /// <summary>
+        /// 行能否删除
+        /// </summary>
+        protected virtual bool ConfirmDeleteRow() { return true; }
+
+        /// <summary>
+        /// 按选项设定能否编辑、新增、删除
+        /// </summary>
+        internal virtual void ApplyOptions()
+        {
+            if (_GridControl == null) return;
+            Grid.ReadOnly = !_OptionsBehavior.Editable;
+            Grid.AllowUserToAddRows = false;
+            Grid.AllowUserToDeleteRows = false;
+        }
+
+        private void Grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (!_CellEdited) return;
+            BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
+            if (ValidatingEditor != null) ValidatingEditor(this, args);
+            HasColumnErrors = !args.Valid;
+            Grid.Rows[e.RowIndex].ErrorText = args.Valid ? "" : args.ErrorText;
+            if (args.Valid) _CellEdited = false;
+            else e.Cancel = true;
+        }
+
+        private void Grid_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= Grid.Rows.Count || Grid.Rows[e.RowIndex].IsNewRow) return;
+            DataRowView rowView = Grid.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (rowView == null || !(rowView.IsNew || rowView.IsEdit)) return;
+            if (!CheckRow(e.RowIndex)) e.Cancel = rowView.IsNew || rowView.IsEdit;
+        }
+
+        /// <summary>
+        /// 引发 ValidateRow，不通过时按 InvalidRowException 的 ExceptionMode 处理：Ignore 撤消本行的改动
+        /// </summary>
+        private bool CheckRow(int rowHandle)
+        {
+            ValidateRowEventArgs args = new ValidateRowEventArgs(rowHandle, Grid.Rows[rowHandle].DataBoundItem);
+            if (ValidateRow != null) ValidateRow(this, args);
+            if (args.Valid) return true;
+            InvalidRowExceptionEventArgs exceptionArgs = new InvalidRowExceptionEventArgs(rowHandle, args.ErrorText);
+            if (InvalidRowException != null) InvalidRowException(this, exceptionArgs);
+            switch (exceptionArgs.ExceptionMode)
+            {
+                case ExceptionMode.Ignore:
+                    Grid.CancelEdit();
+                    DataRowView rowView = Grid.Rows[rowHandle].DataBoundItem as DataRowView;
+                    if (rowView != null) rowView.CancelEdit();
+                    break;
+                case ExceptionMode.ThrowException:
+                    throw new InvalidOperationException(exceptionArgs.ErrorText);
+                case ExceptionMode.DisplayError:
+                    XtraMessageBox.Show(exceptionArgs.ErrorText);
+                    break;
+            }
+            return false;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public class ViewCollection : Collection<BaseView>
+    {
+        public void AddRange(BaseView[] views)
+        {
+            foreach (BaseView view in views) Add(view);
+        }
+    }
+
+    /// <summary>
+    /// 表格控件：DataSource 显示在 DataGridView 中，由 MainView 操作
+    /// </summary>
+    public class GridControl : Control, ISupportInitialize
+    {
+        private readonly DataGridView _Grid = new DataGridView();
+        private readonly ViewCollection _ViewCollection = new ViewCollection();
+        private BaseView _MainView;
+
+        public event EventHandler DataSourceChanged;
+
+        public GridControl()
+        {
+            _Grid.Dock = DockStyle.Fill;
+            _Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            _Grid.MultiSelect = false;
+            _Grid.RowHeadersWidth = 24;
+            Controls.Add(_Grid);
+        }
+
+        internal DataGridView Grid { get { return _Grid; } }
+
+        public ViewCollection ViewCollection { get { return _ViewCollection; } }
+
+        public BaseView MainView
+        {
+            get { return _MainView; }
+            set
+            {
+                _MainView = value;
+                if (value != null) value.GridControl = this;
+            }
+        }
+
+        public object DataSource
+        {
+            get { return _Grid.DataSource; }
+            set
+            {
+                _Grid.DataSource = value;
+                if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
+                if (_MainView != null) _MainView.OnDataSourceChanged();
+            }
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+}
