@@ -442,17 +442,49 @@ namespace DevExpress.XtraEditors
     {
         public static DialogResult Show(string text)
         {
-            return MessageBox.Show(text);
+            return Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
         }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return MessageBox.Show(text, caption, buttons, icon);
+            return Show(text, caption, buttons, icon, MessageBoxDefaultButton.Button1);
         }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
         {
-            return MessageBox.Show(text, caption, buttons, icon, defaultButton);
+            DialogResult[] results = buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No }
+                : buttons == MessageBoxButtons.OKCancel ? new[] { DialogResult.OK, DialogResult.Cancel } : new[] { DialogResult.OK };
+            using (Form form = new Form())
+            {
+                Label label = new Label();
+                label.Text = text;
+                label.Dock = DockStyle.Fill;
+                label.Padding = new Padding(12);
+                FlowLayoutPanel panel = new FlowLayoutPanel();
+                panel.Dock = DockStyle.Bottom;
+                panel.Height = 36;
+                panel.FlowDirection = FlowDirection.RightToLeft;
+                for (int i = results.Length - 1; i >= 0; i--)
+                {
+                    Button button = new Button();
+                    button.Text = ButtonText(results[i]);
+                    button.DialogResult = results[i];
+                    panel.Controls.Add(button);
+                    if (i == (defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0) || results.Length == 1) form.AcceptButton = button;
+                }
+                form.Text = caption;
+                form.ClientSize = new Size(320, 120);
+                form.FormBorderStyle = FormBorderStyle.FixedDialog;
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.Controls.Add(label);
+                form.Controls.Add(panel);
+                return form.ShowDialog();
+            }
+        }
+
+        private static string ButtonText(DialogResult result)
+        {
+            return result == DialogResult.Yes ? "是" : result == DialogResult.No ? "否" : result == DialogResult.OK ? "确定" : "取消";
         }
     }
 }
