@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -32,7 +33,7 @@ namespace Supply.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
-            if (error != null) throw new Exception(error.Message, error);
+            if (error != null) throw new Exception(error.ToString());
         }
 
         /// <summary>Starts the form the way Program does, and shows it.</summary>
@@ -44,9 +45,71 @@ namespace Supply.Tests
             return form;
         }
 
+        /// <summary>Stores a supplier through the FGS agent, as another user of the system would have.</summary>
+        public static void Seed(string no, string name, string region = "", bool shutOut = false, params string[] addressIDs)
+        {
+            DataSet ds = Torvoza.Fgs.Agent.Supply.SelectByID("");
+            ds.Tables["Supply"].Rows.Add(ds.Tables["Supply"].NewRow());
+            DataRow row = ds.Tables["Supply"].Rows[0];
+            row["Supply_No"] = no;
+            row["Supply_Na"] = name;
+            row["Supply_Abv"] = name;
+            row["Region"] = region;
+            row["ShutOut"] = shutOut;
+            row["Tag"] = false;
+            foreach (string addressID in addressIDs) ds.Tables["SupplyAddress"].Rows.Add(no, addressID, name + addressID);
+            ds.Tables["SupplyRebate"].Rows.Add(no, "正常", 5m);
+            Torvoza.Fgs.Agent.Supply.Save(ds, false, no, "seed");
+        }
+
+        /// <summary>The list grid's supplier numbers.</summary>
+        public static string[] Listed(FormSupply form)
+        {
+            DataGridView grid = Grid(form, "devGridControl1");
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => ((DataRowView)r.DataBoundItem)["Supply_No"].ToString()).ToArray();
+        }
+
+        public static DataGridView Grid(Control form, string gridName)
+        {
+            return All(Get<Control>(form, gridName)).OfType<DataGridView>().Single();
+        }
+
+        /// <summary>Clicks a row of a grid, as the user does.</summary>
+        public static void Focus(DataGridView grid, int row)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Application.DoEvents();
+        }
+
+        /// <summary>Types a value into a grid cell (the new row too), as the user does.</summary>
+        public static void TypeCell(DataGridView grid, int row, string column, string text)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == column).Index];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            Application.DoEvents();
+        }
+
+        /// <summary>Presses an editor's button.</summary>
+        public static void PressButtonOf(Control editor)
+        {
+            editor.Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+        }
+
         public static T Get<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>An editor of the detail tab.</summary>
+        public static T Detail<T>(Form form, string name) where T : Control
+        {
+            return Get<T>(Get<Control>(form, "tabControlDorvitec1"), name);
         }
 
         public static void Type(Control editor, string text)
@@ -98,7 +161,7 @@ namespace Supply.Tests
 
         public static Action<Form> Press(string caption)
         {
-            return dialog => dialog.Controls.Find("", true).Concat(All(dialog)).OfType<Button>().First(b => b.Text == caption).PerformClick();
+            return dialog => All(dialog).OfType<Button>().First(b => b.Text == caption).PerformClick();
         }
 
         public static IEnumerable<Control> All(Control root)

@@ -83,6 +83,7 @@ namespace Torvoza.Controls
         public FormBillEx()
         {
             devGridControl1 = new DevGridControl();
+            devGridControl1.Name = "devGridControl1";
             devGridView1 = new DevGridView();
             devGridControl1.MainView = devGridView1;
             devGridView1.OptionsBehavior.Editable = false;
