@@ -83,14 +83,41 @@ namespace Supply.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Types a value into a grid cell (the new row too), as the user does.</summary>
+        /// <summary>Starts a new row at the end of a grid: Down on its last row, or entering an empty grid.</summary>
+        public static void NewRow(DataGridView grid)
+        {
+            ShowPageOf(grid);
+            bool empty = grid.Rows.Count == 0;
+            grid.Focus();
+            Application.DoEvents();
+            if (empty) return;
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            grid.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+            Application.DoEvents();
+        }
+
+        /// <summary>Types a value into a grid cell and commits it, as the user does with Enter.</summary>
         public static void TypeCell(DataGridView grid, int row, string column, string text)
         {
+            ShowPageOf(grid);
             grid.Focus();
             grid.CurrentCell = grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == column).Index];
             grid.BeginEdit(true);
             grid.EditingControl.Text = text;
             grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks the tab of the page that holds the control.</summary>
+        public static void ShowPageOf(Control control)
+        {
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+            {
+                TabPage page = parent as TabPage;
+                if (page != null) ((TabControl)page.Parent).SelectedTab = page;
+            }
             Application.DoEvents();
         }
 

@@ -79,5 +79,37 @@ namespace Supply.Tests
                 Assert.Equal(1, ((DataTable)Grid(form, "dgRebate").DataSource).Rows.Count);
             });
         }
+    
+        [Fact]
+        public void New_FilledSupplierWithAddressAndRebateIsSavedAndListed()
+        {
+            Run(() =>
+            {
+                var form = Open();
+                Click(Toolbar(form, "新增"));
+                Assert.True(Get<Control>(form, "tabControlDorvitec1").Visible);
+                Type(Detail<TextEdit>(form, "txtSupply_No"), "S100");
+                Type(Detail<TextEdit>(form, "txtSupply_Na"), "新供应商");
+                Type(Detail<TextEdit>(form, "txtSupply_Abv"), "新");
+                Type(Detail<TextEdit>(form, "cboSort"), "食品");
+                var address = Grid(form, "dgvAddress");
+                NewRow(address);
+                TypeCell(address, 0, "AddressID", "A1");
+                TypeCell(address, 0, "Address", "上海路1号");
+                var rebate = Grid(form, "dgRebate");
+                NewRow(rebate);
+                TypeCell(rebate, 0, "RebateType", "正常");
+                TypeCell(rebate, 0, "Rebate", "3");
+                var messages = Answering(() => Click(Toolbar(form, "保存")));
+                Assert.Contains(messages, m => m.Contains("保存成功"));
+                Assert.Equal(new[] { "S100" }, Listed(form));
+                var stored = Torvoza.Fgs.Agent.Supply.SelectByID("S100");
+                Assert.Equal("新供应商", stored.Tables["Supply"].Rows[0]["Supply_Na"]);
+                Assert.Equal("食品", stored.Tables["Supply"].Rows[0]["Sort"]);
+                Assert.Equal("上海路1号", stored.Tables["SupplyAddress"].Rows.Cast<DataRow>().Single()["Address"]);
+                Assert.Equal(3m, stored.Tables["SupplyRebate"].Rows.Cast<DataRow>().Single()["Rebate"]);
+                Assert.True(Toolbar(form, "新增").Enabled);
+            });
+        }
     }
 }

@@ -198,9 +198,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.CurrentCellChanged += delegate { SetFocusedRowHandle(grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex); };
                 grid.CellBeginEdit += delegate { _CellEdited = true; };
                 grid.CellValidating += Grid_CellValidating;
-                grid.UserAddedRow += delegate(object sender, DataGridViewRowEventArgs e)
+                grid.Enter += delegate { if (CanAddRow && RowCount == 0) AddNewRow(); };
+                grid.KeyDown += delegate(object sender, KeyEventArgs e)
                 {
-                    if (InitNewRow != null) InitNewRow(this, new InitNewRowEventArgs(e.Row.Index - 1));
+                    if (!CanAddRow || e.KeyCode != Keys.Down || _FocusedRowHandle != RowCount - 1) return;
+                    AddNewRow();
+                    e.Handled = true;
                 };
                 grid.RowValidating += Grid_RowValidating;
                 grid.UserDeletingRow += delegate(object sender, DataGridViewRowCancelEventArgs e) { e.Cancel = !ConfirmDeleteRow(); };
@@ -278,11 +281,25 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
-            GridColumn column = Columns[fieldName];
-            if (column == null || rowHandle < 0 || rowHandle >= Grid.Rows.Count) return;
-            foreach (DataGridViewColumn gridColumn in Grid.Columns)
-                if (gridColumn.DataPropertyName == column.FieldName) Grid.Rows[rowHandle].Cells[gridColumn.Index].Value = value;
+            DataRow row = GetDataRow(rowHandle);
+            if (row != null) row[fieldName] = value;
         }
+
+        /// <summary>
+        /// 用户新增一行：加在最后并聚焦，引发 InitNewRow
+        /// </summary>
+        private void AddNewRow()
+        {
+            DataTable table = (DataTable)_GridControl.DataSource;
+            table.Rows.Add(table.NewRow());
+            FocusedRowHandle = RowCount - 1;
+            if (InitNewRow != null) InitNewRow(this, new InitNewRowEventArgs(_FocusedRowHandle));
+        }
+
+        /// <summary>
+        /// 用户能否新增行
+        /// </summary>
+        internal virtual bool CanAddRow { get { return false; } }
 
         public void DeleteRow(int rowHandle)
         {

@@ -51,9 +51,10 @@ namespace Torvoza.Controls
         {
             base.ApplyOptions();
             if (GridControl == null) return;
-            Grid.AllowUserToAddRows = OptionsBehavior.Editable && _AllowAddRow;
             Grid.AllowUserToDeleteRows = OptionsBehavior.Editable && _AllowDeleteRow;
         }
+
+        internal override bool CanAddRow { get { return OptionsBehavior.Editable && _AllowAddRow; } }
 
         protected override bool ConfirmDeleteRow()
         {
