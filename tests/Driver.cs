@@ -124,7 +124,7 @@ namespace Supply.Tests
         /// <summary>Presses an editor's button.</summary>
         public static void PressButtonOf(Control editor)
         {
-            editor.Controls.OfType<Button>().First().PerformClick();
+            All(editor.Parent).OfType<Button>().First(b => b.Parent.Bounds.IntersectsWith(editor.Bounds)).PerformClick();
             Application.DoEvents();
         }
 
@@ -189,6 +189,16 @@ namespace Supply.Tests
         public static Action<Form> Press(string caption)
         {
             return dialog => All(dialog).OfType<Button>().First(b => b.Text == caption).PerformClick();
+        }
+
+        /// <summary>Answers a pick dialog: clicks a row of its list, then OK.</summary>
+        public static Action<Form> PickRow(int row)
+        {
+            return dialog =>
+            {
+                Focus(All(dialog).OfType<DataGridView>().Single(), row);
+                Press("确定")(dialog);
+            };
         }
 
         public static IEnumerable<Control> All(Control root)

@@ -111,5 +111,98 @@ namespace Supply.Tests
                 Assert.True(Toolbar(form, "新增").Enabled);
             });
         }
+    
+        [Fact]
+        public void Modify_ChangedSupplierIsStoredAndItsNumberIsReadOnly()
+        {
+            Run(() =>
+            {
+                Seed("S001", "甲供应商");
+                var form = Open();
+                Get<Button>(form, "btnFind").PerformClick();
+                Click(Toolbar(form, "修改"));
+                Assert.True(Detail<TextEdit>(form, "txtSupply_No").ReadOnly);
+                Assert.False(Detail<TextEdit>(form, "txtSupply_Na").ReadOnly);
+                Type(Detail<TextEdit>(form, "txtSupply_Na"), "甲供应商改");
+                Type(Detail<TextEdit>(form, "txtTele1"), "021-1234");
+                Answering(() => Click(Toolbar(form, "保存")));
+                var stored = Torvoza.Fgs.Agent.Supply.SelectByID("S001").Tables["Supply"].Rows[0];
+                Assert.Equal("甲供应商改", stored["Supply_Na"]);
+                Assert.Equal("021-1234", stored["Tele1"]);
+                Assert.Equal("tester", stored["ProcessUser"]);
+                Assert.True(Detail<TextEdit>(form, "txtSupply_Na").ReadOnly);
+            });
+        }
+
+        [Fact]
+        public void Delete_ConfirmedSupplierIsGone()
+        {
+            Run(() =>
+            {
+                Seed("S001", "甲供应商");
+                Seed("S002", "乙供应商");
+                var form = Open();
+                Get<Button>(form, "btnFind").PerformClick();
+                var messages = Answering(() => Click(Toolbar(form, "删除")), Press("是"));
+                Assert.Contains(messages, m => m.Contains("请确认是否删除"));
+                Assert.False(Torvoza.Fgs.Agent.Supply.ExistsByID("S001"));
+                Assert.Equal(new[] { "S002" }, Listed(form));
+                Assert.Equal("乙供应商", Detail<TextEdit>(form, "txtSupply_Na").Text);
+            });
+        }
+
+        [Fact]
+        public void Cancel_ConfirmedDropsUnsavedChanges()
+        {
+            Run(() =>
+            {
+                Seed("S001", "甲供应商");
+                var form = Open();
+                Get<Button>(form, "btnFind").PerformClick();
+                Click(Toolbar(form, "修改"));
+                Type(Detail<TextEdit>(form, "txtSupply_Na"), "不要的名称");
+                Answering(() => Click(Toolbar(form, "取消")), Press("是"));
+                Assert.Equal("甲供应商", Detail<TextEdit>(form, "txtSupply_Na").Text);
+                Assert.Equal("甲供应商", Torvoza.Fgs.Agent.Supply.SelectByID("S001").Tables["Supply"].Rows[0]["Supply_Na"]);
+                Assert.True(Toolbar(form, "修改").Enabled);
+            });
+        }
+
+        [Fact]
+        public void OpenOnNumber_ShowsThatSupplierOnTheDetailTab()
+        {
+            Run(() =>
+            {
+                Seed("S001", "甲供应商");
+                Seed("S002", "乙供应商", "", false, "B1");
+                var form = Open("S002");
+                Assert.True(Get<Control>(form, "tabControlDorvitec1").Visible);
+                Assert.Equal("乙供应商", Detail<TextEdit>(form, "txtSupply_Na").Text);
+                Assert.Equal(1, ((DataTable)Grid(form, "dgvAddress").DataSource).Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void PickDialogs_FillCompanyTypeAndRebateCalculation()
+        {
+            Run(() =>
+            {
+                Seed("S001", "甲供应商");
+                var form = Open();
+                Get<Button>(form, "btnFind").PerformClick();
+                Click(Toolbar(form, "修改"));
+                Answering(() => PressButtonOf(Detail<Control>(form, "bteCompany_ID")), PickRow(1));
+                Answering(() => PressButtonOf(Detail<Control>(form, "sltType")), PickRow(2));
+                ShowPageOf(Detail<Control>(form, "sltRebateCalculateType"));
+                Answering(() => PressButtonOf(Detail<Control>(form, "sltRebateCalculateType")), PickRow(0));
+                Assert.Equal("02/北京德维泰", Detail<TextEdit>(form, "bteCompany_ID").Text);
+                Answering(() => Click(Toolbar(form, "保存")));
+                var stored = Torvoza.Fgs.Agent.Supply.SelectByID("S001").Tables["Supply"].Rows[0];
+                Assert.Equal("02", stored["Company_ID"]);
+                Assert.Equal("03", stored["Type"]);
+                Assert.Equal("联营", stored["TypeName"]);
+                Assert.Equal("01", stored["RebateCalculateType"]);
+            });
+        }
     }
 }

@@ -209,11 +209,12 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// 带按钮的编辑框：按下按钮引发 ButtonClick
+    /// 带按钮的编辑框：按钮盖在编辑框右端，按下引发 ButtonClick
     /// </summary>
     public class ButtonEdit : TextEdit
     {
-        private int _ButtonCount;
+        private readonly Panel _ButtonPanel = new Panel();
+        private bool _Shown = true;
 
         public event ButtonPressedEventHandler ButtonClick;
 
@@ -224,23 +225,54 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            if (_ButtonCount == Properties.Buttons.Count) return;
-            _ButtonCount = Properties.Buttons.Count;
-            Controls.Clear();
+            if (_ButtonPanel.Controls.Count == Properties.Buttons.Count) return;
+            _ButtonPanel.Controls.Clear();
             foreach (EditorButton editorButton in Properties.Buttons)
             {
-                if (!editorButton.Visible) continue;
                 EditorButton pressed = editorButton;
                 Button button = new Button();
                 button.Text = !string.IsNullOrEmpty(editorButton.Caption) ? editorButton.Caption
                     : editorButton.Kind == ButtonPredefines.Combo ? "▼" : "...";
                 button.Dock = DockStyle.Right;
                 button.Width = 20;
+                button.Visible = editorButton.Visible;
                 button.Enabled = editorButton.Enabled;
-                button.Cursor = Cursors.Default;
+                button.TabStop = false;
+                button.Padding = Padding.Empty;
+                button.Font = new Font(FontFamily.GenericSansSerif, 6f);
                 button.Click += delegate { OnButtonClick(new ButtonPressedEventArgs(pressed)); };
-                Controls.Add(button);
+                _ButtonPanel.Controls.Add(button);
             }
+            PlaceButtons();
+        }
+
+        /// <summary>
+        /// 按钮与编辑框同在父控件中，随编辑框的位置与显示
+        /// </summary>
+        private void PlaceButtons()
+        {
+            int width = 0;
+            foreach (EditorButton editorButton in Properties.Buttons) if (editorButton.Visible) width += 20;
+            _ButtonPanel.SetBounds(Right - width - 2, Top + 2, width, Height - 4);
+            _ButtonPanel.Visible = _Shown && width > 0;
+            if (Parent != null && _ButtonPanel.Parent != Parent)
+            {
+                Parent.Controls.Add(_ButtonPanel);
+                _ButtonPanel.BringToFront();
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); PlaceButtons(); }
+
+        protected override void OnLocationChanged(EventArgs e) { base.OnLocationChanged(e); PlaceButtons(); }
+
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); PlaceButtons(); }
+
+        protected override void SetVisibleCore(bool value)
+        {
+            base.SetVisibleCore(value);
+            _Shown = value;
+            PlaceButtons();
         }
 
         protected virtual void OnButtonClick(ButtonPressedEventArgs e)

@@ -165,6 +165,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private GridControl _GridControl;
         private int _FocusedRowHandle = -1;
         private bool _CellEdited;
+        private bool _Deleting;
         private readonly OptionsBehavior _OptionsBehavior;
         private readonly OptionsCustomization _OptionsCustomization = new OptionsCustomization();
         private readonly OptionsNavigation _OptionsNavigation = new OptionsNavigation();
@@ -250,7 +251,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void SetFocusedRowHandle(int rowHandle)
         {
-            if (rowHandle == _FocusedRowHandle) return;
+            if (rowHandle == _FocusedRowHandle || _Deleting) return;
             int prev = _FocusedRowHandle;
             _FocusedRowHandle = rowHandle;
             if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, rowHandle));
@@ -305,7 +306,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataRow row = GetDataRow(rowHandle);
             if (row == null) return;
+            _Deleting = true;
             row.Delete();
+            _Deleting = false;
+            _FocusedRowHandle = -1;
             SetFocusedRowHandle(Grid.CurrentCell == null ? -1 : Grid.CurrentCell.RowIndex);
         }
 

@@ -268,6 +268,7 @@ namespace Torvoza.Controls
                 grid.CellDoubleClick += delegate { form.DialogResult = DialogResult.OK; };
                 form.Text = FilterCaption;
                 form.StartPosition = FormStartPosition.CenterParent;
+                form.Size = new System.Drawing.Size(480, 360);
                 form.Controls.Add(grid);
                 form.Controls.Add(ok);
                 form.AcceptButton = ok;
