@@ -121,6 +121,23 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
+    internal static class EditorBinding
+    {
+        /// <summary>
+        /// 编辑器的绑定在值改动时即写回数据源；数据源拒收的值（如超长）留在编辑器中，保存前检查
+        /// </summary>
+        public static void WriteBackOnChange(Control editor)
+        {
+            editor.DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (binding == null) return;
+                binding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+                binding.FormattingEnabled = true;
+            };
+        }
+    }
+
     /// <summary>
     /// 文本编辑框：EditValue 可绑定，改动即写回数据源
     /// </summary>
@@ -137,11 +154,7 @@ namespace DevExpress.XtraEditors
         {
             _Properties = CreateProperties();
             _Properties.Changed += delegate { OnPropertiesChanged(); };
-            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
-            {
-                Binding binding = e.Element as Binding;
-                if (binding != null) binding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
-            };
+            EditorBinding.WriteBackOnChange(this);
         }
 
         protected virtual RepositoryItemTextEdit CreateProperties() { return new RepositoryItemTextEdit(); }
@@ -378,11 +391,7 @@ namespace DevExpress.XtraEditors
                 Text = _Properties.Caption;
                 AutoCheck = !_Properties.ReadOnly;
             };
-            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
-            {
-                Binding binding = e.Element as Binding;
-                if (binding != null) binding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
-            };
+            EditorBinding.WriteBackOnChange(this);
         }
 
         public RepositoryItemCheckEdit Properties { get { return _Properties; } }

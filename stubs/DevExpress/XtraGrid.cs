@@ -166,6 +166,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int _FocusedRowHandle = -1;
         private bool _CellEdited;
         private bool _Deleting;
+        private bool _RowEdited;
+        internal bool _Binding;
         private readonly OptionsBehavior _OptionsBehavior;
         private readonly OptionsCustomization _OptionsCustomization = new OptionsCustomization();
         private readonly OptionsNavigation _OptionsNavigation = new OptionsNavigation();
@@ -196,8 +198,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (_GridControl == value) return;
                 _GridControl = value;
                 DataGridView grid = value.Grid;
-                grid.CurrentCellChanged += delegate { SetFocusedRowHandle(grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex); };
-                grid.CellBeginEdit += delegate { _CellEdited = true; };
+                grid.CurrentCellChanged += delegate
+                {
+                    int rowHandle = grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex;
+                    if (_Binding || _Deleting || rowHandle == _FocusedRowHandle) return;
+                    if (_RowEdited)
+                    {
+                        _RowEdited = false;
+                        CheckRow(_FocusedRowHandle);
+                    }
+                    SetFocusedRowHandle(rowHandle);
+                };
+                grid.CellBeginEdit += delegate { _CellEdited = _RowEdited = true; };
                 grid.CellValidating += Grid_CellValidating;
                 grid.Enter += delegate { if (CanAddRow && RowCount == 0) AddNewRow(); };
                 grid.KeyDown += delegate(object sender, KeyEventArgs e)
@@ -206,9 +218,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                     AddNewRow();
                     e.Handled = true;
                 };
-                grid.RowValidating += Grid_RowValidating;
                 grid.UserDeletingRow += delegate(object sender, DataGridViewRowCancelEventArgs e) { e.Cancel = !ConfirmDeleteRow(); };
-                grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
+                grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e)
+                {
+                    e.ThrowException = false;
+                    XtraMessageBox.Show(e.Exception.Message);
+                    grid.CancelEdit();
+                };
                 ApplyOptions();
             }
         }
@@ -251,7 +267,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void SetFocusedRowHandle(int rowHandle)
         {
-            if (rowHandle == _FocusedRowHandle || _Deleting) return;
+            if (rowHandle == _FocusedRowHandle) return;
             int prev = _FocusedRowHandle;
             _FocusedRowHandle = rowHandle;
             if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, rowHandle));
@@ -260,7 +276,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void OnDataSourceChanged()
         {
             _FocusedRowHandle = -1;
-            HasColumnErrors = false;
+            HasColumnErrors = _RowEdited = false;
             ApplyOptions();
             if (RowCount > 0) FocusedRowHandle = 0;
         }
@@ -328,11 +344,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         public void UpdateCurrentRow()
         {
-            if (HasColumnErrors || Grid.CurrentRow == null) return;
-            int rowHandle = Grid.CurrentRow.Index;
-            if (!CheckRow(rowHandle)) return;
-            DataRowView rowView = Grid.CurrentRow.DataBoundItem as DataRowView;
-            if (rowView != null) rowView.EndEdit();
+            if (HasColumnErrors || !_RowEdited) return;
+            _RowEdited = false;
+            if (!CheckRow(_FocusedRowHandle)) return;
+            DataRow row = GetDataRow(_FocusedRowHandle);
+            if (row != null) row.EndEdit();
         }
 
         /// <summary>
@@ -362,19 +378,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             else e.Cancel = true;
         }
 
-        private void Grid_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            if (e.RowIndex < 0 || e.RowIndex >= Grid.Rows.Count || Grid.Rows[e.RowIndex].IsNewRow) return;
-            DataRowView rowView = Grid.Rows[e.RowIndex].DataBoundItem as DataRowView;
-            if (rowView == null || !(rowView.IsNew || rowView.IsEdit)) return;
-            if (!CheckRow(e.RowIndex)) e.Cancel = rowView.IsNew || rowView.IsEdit;
-        }
-
         /// <summary>
-        /// 引发 ValidateRow，不通过时按 InvalidRowException 的 ExceptionMode 处理：Ignore 撤消本行的改动
+        /// 行提交时（离开改过的行、UpdateCurrentRow）引发 ValidateRow，不通过时按 InvalidRowException 的 ExceptionMode 处理：
+        /// Ignore 撤消本行的改动（新行则去掉）
         /// </summary>
         private bool CheckRow(int rowHandle)
         {
+            if (rowHandle < 0 || rowHandle >= Grid.Rows.Count) return true;
             ValidateRowEventArgs args = new ValidateRowEventArgs(rowHandle, Grid.Rows[rowHandle].DataBoundItem);
             if (ValidateRow != null) ValidateRow(this, args);
             if (args.Valid) return true;
@@ -384,8 +394,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 case ExceptionMode.Ignore:
                     Grid.CancelEdit();
-                    DataRowView rowView = Grid.Rows[rowHandle].DataBoundItem as DataRowView;
-                    if (rowView != null) rowView.CancelEdit();
+                    DataRow row = GetDataRow(rowHandle);
+                    if (row != null) row.RejectChanges();
                     break;
                 case ExceptionMode.ThrowException:
                     throw new InvalidOperationException(exceptionArgs.ErrorText);
@@ -447,10 +457,23 @@ namespace DevExpress.XtraGrid
             get { return _Grid.DataSource; }
             set
             {
+                GridView view = _MainView as GridView;
+                if (view != null) view._Binding = true;
+                if (_Grid.DataSource is DataTable) ((DataTable)_Grid.DataSource).TableClearing -= Table_Clearing;
+                if (value is DataTable) ((DataTable)value).TableClearing += Table_Clearing;
                 _Grid.DataSource = value;
+                if (view != null) view._Binding = false;
                 if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
                 if (_MainView != null) _MainView.OnDataSourceChanged();
             }
+        }
+
+        /// <summary>
+        /// 表清空前先离开当前单元格，免得它指向已去掉的行
+        /// </summary>
+        private void Table_Clearing(object sender, DataTableClearEventArgs e)
+        {
+            _Grid.CurrentCell = null;
         }
 
         public void BeginInit() { }
