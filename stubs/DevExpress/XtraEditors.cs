@@ -516,7 +516,7 @@ namespace DevExpress.XtraEditors
                 form.Text = caption;
                 form.ClientSize = new Size(320, 120);
                 form.FormBorderStyle = FormBorderStyle.FixedDialog;
-                form.StartPosition = FormStartPosition.CenterParent;
+                form.StartPosition = FormStartPosition.CenterScreen;
                 form.Controls.Add(label);
                 form.Controls.Add(panel);
                 return form.ShowDialog();

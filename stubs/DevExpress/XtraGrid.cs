@@ -1,5 +1,6 @@
 // Replaces DevExpress XtraGrid: GridControl and GridView over a System.Windows.Forms DataGridView bound to a DataTable.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
@@ -13,42 +14,72 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace DevExpress.XtraGrid.Columns
 {
     /// <summary>
-    /// 列：对应 DataGridView 的同名数据列
+    /// 列：标题与显示的设定，套用到 DataGridView 的同名数据列（列重建时也套用）
     /// </summary>
     public class GridColumn
     {
-        private readonly DataGridViewColumn _Column;
+        private readonly DataGridView _Grid;
+        private string _Caption;
+        private bool _Visible = true;
 
-        internal GridColumn(DataGridViewColumn column) { _Column = column; }
+        internal GridColumn(DataGridView grid, string fieldName)
+        {
+            _Grid = grid;
+            FieldName = fieldName;
+        }
 
-        public string FieldName { get { return _Column.DataPropertyName; } }
+        public string FieldName { get; private set; }
 
         public string Caption
         {
-            get { return _Column.HeaderText; }
-            set { _Column.HeaderText = value; }
+            get { return _Caption ?? FieldName; }
+            set { _Caption = value; Apply(); }
         }
 
         public bool Visible
         {
-            get { return _Column.Visible; }
-            set { _Column.Visible = value; }
+            get { return _Visible; }
+            set { _Visible = value; Apply(); }
+        }
+
+        internal void Apply()
+        {
+            foreach (DataGridViewColumn column in _Grid.Columns)
+            {
+                if (!string.Equals(column.DataPropertyName, FieldName, StringComparison.OrdinalIgnoreCase)) continue;
+                if (_Caption != null) column.HeaderText = _Caption;
+                column.Visible = _Visible;
+            }
         }
     }
 
+    /// <summary>
+    /// 数据源中各字段的列
+    /// </summary>
     public class GridColumnCollection
     {
         private readonly DataGridView _Grid;
+        private readonly Dictionary<string, GridColumn> _Columns = new Dictionary<string, GridColumn>(StringComparer.OrdinalIgnoreCase);
 
-        internal GridColumnCollection(DataGridView grid) { _Grid = grid; }
+        internal GridColumnCollection(DataGridView grid)
+        {
+            _Grid = grid;
+            grid.ColumnAdded += delegate(object sender, DataGridViewColumnEventArgs e)
+            {
+                GridColumn column;
+                if (_Columns.TryGetValue(e.Column.DataPropertyName, out column)) column.Apply();
+            };
+        }
 
         public GridColumn this[string fieldName]
         {
             get
             {
-                foreach (DataGridViewColumn column in _Grid.Columns)
-                    if (string.Equals(column.DataPropertyName, fieldName, StringComparison.OrdinalIgnoreCase)) return new GridColumn(column);
-                return null;
+                DataTable table = _Grid.DataSource as DataTable;
+                if (table == null || !table.Columns.Contains(fieldName)) return null;
+                GridColumn column;
+                if (!_Columns.TryGetValue(fieldName, out column)) _Columns[fieldName] = column = new GridColumn(_Grid, table.Columns[fieldName].ColumnName);
+                return column;
             }
         }
     }
@@ -166,6 +197,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int _FocusedRowHandle = -1;
         private bool _CellEdited;
         private bool _Deleting;
+        private GridColumnCollection _Columns;
         private bool _RowEdited;
         internal bool _Binding;
         private readonly OptionsBehavior _OptionsBehavior;
@@ -198,6 +230,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (_GridControl == value) return;
                 _GridControl = value;
                 DataGridView grid = value.Grid;
+                _Columns = new GridColumnCollection(grid);
                 grid.CurrentCellChanged += delegate
                 {
                     int rowHandle = grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex;
@@ -214,9 +247,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Enter += delegate { if (CanAddRow && RowCount == 0) AddNewRow(); };
                 grid.KeyDown += delegate(object sender, KeyEventArgs e)
                 {
-                    if (!CanAddRow || e.KeyCode != Keys.Down || _FocusedRowHandle != RowCount - 1) return;
-                    AddNewRow();
-                    e.Handled = true;
+                    if (e.KeyCode == Keys.Down && AddRowAtEnd()) e.Handled = true;
+                };
+                grid.EditingControlShowing += delegate(object sender, DataGridViewEditingControlShowingEventArgs e)
+                {
+                    e.Control.KeyDown -= EditingControl_KeyDown;
+                    e.Control.KeyDown += EditingControl_KeyDown;
                 };
                 grid.UserDeletingRow += delegate(object sender, DataGridViewRowCancelEventArgs e) { e.Cancel = !ConfirmDeleteRow(); };
                 grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e)
@@ -231,11 +267,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal DataGridView Grid { get { return _GridControl.Grid; } }
 
-        public GridColumnCollection Columns { get { return new GridColumnCollection(Grid); } }
+        public GridColumnCollection Columns { get { return _Columns; } }
 
         public GridColumn FocusedColumn
         {
-            get { return Grid.CurrentCell == null ? null : new GridColumn(Grid.Columns[Grid.CurrentCell.ColumnIndex]); }
+            get { return Grid.CurrentCell == null ? null : _Columns[Grid.Columns[Grid.CurrentCell.ColumnIndex].DataPropertyName]; }
         }
 
         public int RowCount
@@ -300,6 +336,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataRow row = GetDataRow(rowHandle);
             if (row != null) row[fieldName] = value;
+        }
+
+        /// <summary>
+        /// 编辑单元格时按下移键：提交后移到下一行，在最后一行时新增一行
+        /// </summary>
+        private void EditingControl_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Down || !Grid.EndEdit()) return;
+            e.Handled = true;
+            if (!AddRowAtEnd() && _FocusedRowHandle + 1 < RowCount) FocusedRowHandle = _FocusedRowHandle + 1;
+        }
+
+        private bool AddRowAtEnd()
+        {
+            if (!CanAddRow || _FocusedRowHandle != RowCount - 1) return false;
+            AddNewRow();
+            return true;
         }
 
         /// <summary>
