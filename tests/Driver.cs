@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Dorvitec.Supply;
 using Xunit;
 
@@ -131,6 +132,22 @@ namespace Supply.Tests
         public static T Get<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Presses New and types the number, name and short name.</summary>
+        public static void StartNew(FormSupply form, string number, string name, string shortName)
+        {
+            Click(Toolbar(form, "新增"));
+            Type(Detail<TextEdit>(form, "txtSupply_No"), number);
+            Type(Detail<TextEdit>(form, "txtSupply_Na"), name);
+            Type(Detail<TextEdit>(form, "txtSupply_Abv"), shortName);
+        }
+
+        /// <summary>Presses Find on the list tab.</summary>
+        public static void Find(FormSupply form)
+        {
+            Get<Button>(form, "btnFind").PerformClick();
+            Application.DoEvents();
         }
 
         /// <summary>An editor of the detail tab.</summary>

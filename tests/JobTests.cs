@@ -34,8 +34,7 @@ namespace Supply.Tests
                 var form = Open();
                 var filter = Get<Control>(form, "findFilter1");
                 Type(Get<ComboBoxEdit>(filter, "cboRegion"), "华北");
-                Get<Button>(form, "btnFind").PerformClick();
-                Application.DoEvents();
+                Find(form);
                 Assert.Equal(new[] { "S002" }, Listed(form));
             });
         }
@@ -56,8 +55,7 @@ namespace Supply.Tests
                     Press("确定")(dialog);
                 });
                 Assert.Equal("S002", Get<Control>(filter, "txtSupply_No").Text);
-                Get<Button>(form, "btnFind").PerformClick();
-                Application.DoEvents();
+                Find(form);
                 Assert.Equal(new[] { "S002" }, Listed(form));
             });
         }
@@ -70,8 +68,7 @@ namespace Supply.Tests
                 Seed("S001", "甲供应商", "华东", false, "A1");
                 Seed("S002", "乙供应商", "华北", false, "B1", "B2");
                 var form = Open();
-                Get<Button>(form, "btnFind").PerformClick();
-                Application.DoEvents();
+                Find(form);
                 Focus(Grid(form, "devGridControl1"), 1);
                 Assert.Equal("乙供应商", Detail<TextEdit>(form, "txtSupply_Na").Text);
                 Assert.Equal("华北", Detail<TextEdit>(form, "cboRegion").Text);
@@ -79,7 +76,7 @@ namespace Supply.Tests
                 Assert.Equal(1, ((DataTable)Grid(form, "dgRebate").DataSource).Rows.Count);
             });
         }
-    
+
         [Fact]
         public void New_FilledSupplierWithAddressAndRebateIsSavedAndListed()
         {
@@ -111,7 +108,7 @@ namespace Supply.Tests
                 Assert.True(Toolbar(form, "新增").Enabled);
             });
         }
-    
+
         [Fact]
         public void Modify_ChangedSupplierIsStoredAndItsNumberIsReadOnly()
         {
@@ -119,7 +116,7 @@ namespace Supply.Tests
             {
                 Seed("S001", "甲供应商");
                 var form = Open();
-                Get<Button>(form, "btnFind").PerformClick();
+                Find(form);
                 Click(Toolbar(form, "修改"));
                 Assert.True(Detail<TextEdit>(form, "txtSupply_No").ReadOnly);
                 Assert.False(Detail<TextEdit>(form, "txtSupply_Na").ReadOnly);
@@ -142,7 +139,7 @@ namespace Supply.Tests
                 Seed("S001", "甲供应商");
                 Seed("S002", "乙供应商");
                 var form = Open();
-                Get<Button>(form, "btnFind").PerformClick();
+                Find(form);
                 var messages = Answering(() => Click(Toolbar(form, "删除")), Press("是"));
                 Assert.Contains(messages, m => m.Contains("请确认是否删除"));
                 Assert.False(Torvoza.Fgs.Agent.Supply.ExistsByID("S001"));
@@ -158,7 +155,7 @@ namespace Supply.Tests
             {
                 Seed("S001", "甲供应商");
                 var form = Open();
-                Get<Button>(form, "btnFind").PerformClick();
+                Find(form);
                 Click(Toolbar(form, "修改"));
                 Type(Detail<TextEdit>(form, "txtSupply_Na"), "不要的名称");
                 Answering(() => Click(Toolbar(form, "取消")), Press("是"));
@@ -189,7 +186,7 @@ namespace Supply.Tests
             {
                 Seed("S001", "甲供应商");
                 var form = Open();
-                Get<Button>(form, "btnFind").PerformClick();
+                Find(form);
                 Click(Toolbar(form, "修改"));
                 Answering(() => PressButtonOf(Detail<Control>(form, "bteCompany_ID")), PickRow(1));
                 Answering(() => PressButtonOf(Detail<Control>(form, "sltType")), PickRow(2));

@@ -24,8 +24,7 @@ namespace Supply.Tests
                 var form = Open();
                 var radio = Get<RadioGroup>(form, "rdoShutOut");
                 radio.Controls.OfType<RadioButton>().ElementAt(choice).PerformClick();
-                Get<Button>(form, "btnFind").PerformClick();
-                Application.DoEvents();
+                Find(form);
                 Assert.Equal(expected, Listed(form));
             });
         }
@@ -94,10 +93,7 @@ namespace Supply.Tests
             Run(() =>
             {
                 var form = Open();
-                Click(Toolbar(form, "新增"));
-                Type(Detail<TextEdit>(form, "txtSupply_No"), "S100");
-                Type(Detail<TextEdit>(form, "txtSupply_Na"), "新供应商");
-                Type(Detail<TextEdit>(form, "txtSupply_Abv"), "新");
+                StartNew(form, "S100", "新供应商", "新");
                 var address = Grid(form, "dgvAddress");
                 NewRow(address);
                 TypeCell(address, 0, "AddressID", "A1");
@@ -115,10 +111,7 @@ namespace Supply.Tests
             Run(() =>
             {
                 var form = Open();
-                Click(Toolbar(form, "新增"));
-                Type(Detail<TextEdit>(form, "txtSupply_No"), "S100");
-                Type(Detail<TextEdit>(form, "txtSupply_Na"), new string('名', 101));
-                Type(Detail<TextEdit>(form, "txtSupply_Abv"), "新");
+                StartNew(form, "S100", new string('名', 101), "新");
                 var messages = Answering(() => Click(Toolbar(form, "保存")));
                 Assert.Contains(messages, m => m.Contains("100"));
                 Assert.False(Torvoza.Fgs.Agent.Supply.ExistsByID("S100"));
@@ -136,7 +129,7 @@ namespace Supply.Tests
                 data.Tables["PurchaseBill"].Rows.Add("P001", "S001", DateTime.Today);
                 data.WriteXml(DataFile, XmlWriteMode.WriteSchema);
                 var form = Open();
-                Get<Button>(form, "btnFind").PerformClick();
+                Find(form);
                 var messages = Answering(() => Click(Toolbar(form, "删除")), Press("是"));
                 Assert.Contains(messages, m => m.Contains("该供应商已被其他单据引用"));
                 Assert.True(Torvoza.Fgs.Agent.Supply.ExistsByID("S001"));
@@ -150,10 +143,7 @@ namespace Supply.Tests
             Run(() =>
             {
                 var form = Open();
-                Click(Toolbar(form, "新增"));
-                Type(Detail<TextEdit>(form, "txtSupply_No"), "S100");
-                Type(Detail<TextEdit>(form, "txtSupply_Na"), "新供应商");
-                Type(Detail<TextEdit>(form, "txtSupply_Abv"), "新");
+                StartNew(form, "S100", "新供应商", "新");
                 var address = Grid(form, "dgvAddress");
                 NewRow(address);
                 TypeCell(address, 0, "AddressID", "A1");
