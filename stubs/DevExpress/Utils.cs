@@ -5,13 +5,13 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Far }
 
-    public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum Locations { Default, Left }
 
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Custom }
 
-    public enum GroupElementLocation { Default, BeforeText, AfterText }
+    public enum GroupElementLocation { Default, AfterText }
 
     public class KeyShortcut
     {
@@ -54,12 +54,12 @@ namespace DevExpress.Utils
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageLocation { Default, MiddleCenter }
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Simple, Regular, RegEx, Numeric, DateTime }
+    public enum MaskType { None, RegEx }
 
     public class MaskProperties
     {
@@ -70,7 +70,7 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, SpinUp, SpinDown }
+    public enum ButtonPredefines { Ellipsis, Combo }
 
     public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
 

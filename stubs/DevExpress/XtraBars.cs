@@ -34,8 +34,6 @@ namespace DevExpress.XtraBars
 
         internal ToolStripButton Button { get { return _Button; } }
 
-        public string Caption { get { return _Button.Text; } }
-
         public bool Enabled
         {
             get { return _Button.Enabled; }

@@ -419,8 +419,6 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemRadioGroup _Properties = new RepositoryItemRadioGroup();
         private int _SelectedIndex = -1;
 
-        public event EventHandler SelectedIndexChanged;
-
         public RadioGroup()
         {
             _Properties.Changed += delegate { CreateButtons(); };
@@ -438,13 +436,7 @@ namespace DevExpress.XtraEditors
                 if (_SelectedIndex == value) return;
                 _SelectedIndex = value;
                 for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == value;
-                if (SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
             }
-        }
-
-        public object EditValue
-        {
-            get { return _SelectedIndex >= 0 && _SelectedIndex < _Properties.Items.Count ? _Properties.Items[_SelectedIndex].Value : null; }
         }
 
         private void CreateButtons()

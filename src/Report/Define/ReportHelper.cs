@@ -9,9 +9,7 @@ namespace Dorvitec.Report.Define
         /// </summary>
         public enum DataValueType
         {
-            String,
-            Number,
-            DateTime
+            String
         }
     }
 }
