@@ -143,6 +143,17 @@ namespace Supply.Tests
             Type(Detail<TextEdit>(form, "txtSupply_Abv"), shortName);
         }
 
+        /// <summary>Starts supplier S100 with address A1 and a second, empty address row; returns the address grid.</summary>
+        public static DataGridView StartNewWithAddressA1(FormSupply form)
+        {
+            StartNew(form, "S100", "新供应商", "新");
+            DataGridView address = Grid(form, "dgvAddress");
+            NewRow(address);
+            TypeCell(address, 0, "AddressID", "A1");
+            NewRow(address);
+            return address;
+        }
+
         /// <summary>Presses Find on the list tab.</summary>
         public static void Find(FormSupply form)
         {

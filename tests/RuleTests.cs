@@ -93,11 +93,7 @@ namespace Supply.Tests
             Run(() =>
             {
                 var form = Open();
-                StartNew(form, "S100", "新供应商", "新");
-                var address = Grid(form, "dgvAddress");
-                NewRow(address);
-                TypeCell(address, 0, "AddressID", "A1");
-                NewRow(address);
+                var address = StartNewWithAddressA1(form);
                 var messages = Answering(() => TypeCell(address, 1, "AddressID", "A1"));
                 Assert.Contains(messages, m => m.Contains("该地址编号已存在"));
                 Answering(() => Click(Toolbar(form, "保存")));
@@ -143,11 +139,7 @@ namespace Supply.Tests
             Run(() =>
             {
                 var form = Open();
-                StartNew(form, "S100", "新供应商", "新");
-                var address = Grid(form, "dgvAddress");
-                NewRow(address);
-                TypeCell(address, 0, "AddressID", "A1");
-                NewRow(address);
+                var address = StartNewWithAddressA1(form);
                 TypeCell(address, 1, "Address", "无编号的地址");
                 Answering(() => Click(Toolbar(form, "保存")));
                 var stored = Torvoza.Fgs.Agent.Supply.SelectByID("S100").Tables["SupplyAddress"];

@@ -1,5 +1,6 @@
 // Replaces DevExpress.Utils and the small DevExpress types the editors, layout and grid take (enums, event arguments, appearances).
 using System;
+using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -12,6 +13,17 @@ namespace DevExpress.Utils
     public enum FormatType { None, Custom }
 
     public enum GroupElementLocation { Default, AfterText }
+
+    /// <summary>
+    /// 可一次加入多项的集合（设计器代码用 AddRange）
+    /// </summary>
+    public class RangeCollection<T> : Collection<T>
+    {
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items) Add(item);
+        }
+    }
 
     public class KeyShortcut
     {

@@ -1,6 +1,5 @@
 // Replaces DevExpress XtraEditors: the editors, their Properties (repository items) and XtraMessageBox, built on System.Windows.Forms.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -41,17 +40,11 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// 改动时通知属性的集合
     /// </summary>
-    public class ItemCollection<T> : Collection<T>
+    public class ItemCollection<T> : RangeCollection<T>
     {
         private readonly RepositoryItem _Owner;
 
         internal ItemCollection(RepositoryItem owner) { _Owner = owner; }
-
-        public void AddRange(T[] items)
-        {
-            foreach (T item in items) Items.Add(item);
-            _Owner.OnChanged();
-        }
 
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); _Owner.OnChanged(); }
 

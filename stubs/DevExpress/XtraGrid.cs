@@ -1,10 +1,10 @@
 // Replaces DevExpress XtraGrid: GridControl and GridView over a System.Windows.Forms DataGridView bound to a DataTable.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -463,21 +463,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid
 {
-    public class ViewCollection : Collection<BaseView>
-    {
-        public void AddRange(BaseView[] views)
-        {
-            foreach (BaseView view in views) Add(view);
-        }
-    }
-
     /// <summary>
     /// 表格控件：DataSource 显示在 DataGridView 中，由 MainView 操作
     /// </summary>
     public class GridControl : Control, ISupportInitialize
     {
         private readonly DataGridView _Grid = new DataGridView();
-        private readonly ViewCollection _ViewCollection = new ViewCollection();
+        private readonly RangeCollection<BaseView> _ViewCollection = new RangeCollection<BaseView>();
         private BaseView _MainView;
 
         public event EventHandler DataSourceChanged;
@@ -493,7 +485,7 @@ namespace DevExpress.XtraGrid
 
         internal DataGridView Grid { get { return _Grid; } }
 
-        public ViewCollection ViewCollection { get { return _ViewCollection; } }
+        public RangeCollection<BaseView> ViewCollection { get { return _ViewCollection; } }
 
         public BaseView MainView
         {

@@ -2,7 +2,6 @@
 // each visible item's caption beside its control; tabbed groups show only the controls of their selected group.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -96,22 +95,14 @@ namespace DevExpress.XtraLayout
     {
     }
 
-    public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
-    {
-        public void AddRange(BaseLayoutItem[] items)
-        {
-            foreach (BaseLayoutItem item in items) Add(item);
-        }
-    }
-
     /// <summary>
     /// 布局组
     /// </summary>
     public class LayoutControlGroup : BaseLayoutItem
     {
-        private readonly LayoutGroupItemCollection _Items = new LayoutGroupItemCollection();
+        private readonly RangeCollection<BaseLayoutItem> _Items = new RangeCollection<BaseLayoutItem>();
 
-        public LayoutGroupItemCollection Items { get { return _Items; } }
+        public RangeCollection<BaseLayoutItem> Items { get { return _Items; } }
         public GroupElementLocation ExpandButtonLocation { get; set; }
 
         internal override IEnumerable<LayoutControlItem> ControlItems()
@@ -131,11 +122,11 @@ namespace DevExpress.XtraLayout
     /// </summary>
     public class TabbedControlGroup : BaseLayoutItem
     {
-        private readonly LayoutGroupItemCollection _TabPages = new LayoutGroupItemCollection();
+        private readonly RangeCollection<BaseLayoutItem> _TabPages = new RangeCollection<BaseLayoutItem>();
         private int _SelectedTabPageIndex;
         internal TabControl Header;
 
-        public LayoutGroupItemCollection TabPages { get { return _TabPages; } }
+        public RangeCollection<BaseLayoutItem> TabPages { get { return _TabPages; } }
 
         public int SelectedTabPageIndex
         {

@@ -13,16 +13,13 @@ namespace Torvoza.Fgs.Agent
     /// </summary>
     internal static class FgsStore
     {
-        private static readonly string[] SupplyTables = { "Supply", "SupplyAddress", "SupplyRebate" };
+        public static readonly string[] SupplyTables = { "Supply", "SupplyAddress", "SupplyRebate" };
 
         private static string FilePath
         {
             get
             {
                 string path = ConfigurationManager.AppSettings["FgsDataFile"];
-                if (string.IsNullOrEmpty(path))
-                    throw new ConfigurationErrorsException("appSettings \"FgsDataFile\" is not set.");
-                path = path.Replace('\\', Path.DirectorySeparatorChar);   // "Data\FgsData.xml" also under Mono
                 return Path.IsPathRooted(path) ? path : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path);
             }
         }
@@ -239,7 +236,7 @@ namespace Torvoza.Fgs.Agent
         public static void DeleteByID(string supplyNo, string userID)
         {
             DataSet data = FgsStore.Load();
-            foreach (string name in new[] { "Supply", "SupplyAddress", "SupplyRebate" })
+            foreach (string name in FgsStore.SupplyTables)
             {
                 foreach (DataRow row in FgsStore.Of(FgsStore.Table(data, name), supplyNo))
                     row.Delete();
