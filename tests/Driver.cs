@@ -93,8 +93,14 @@ namespace Supply.Tests
             Application.DoEvents();
             if (empty) return;
             grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            grid.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+            PressKey(grid, Keys.Down);
+        }
+
+        /// <summary>Presses a key on a control that has the focus.</summary>
+        public static void PressKey(Control control, Keys key)
+        {
+            control.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { new KeyEventArgs(key) });
             Application.DoEvents();
         }
 

@@ -88,16 +88,39 @@ namespace Supply.Tests
         }
 
         [Fact]
-        public void Save_RefusesADuplicateAddressNumber()
+        public void Save_RefusesADuplicateAddressNumberButNotARowsOwn()
         {
             Run(() =>
             {
                 var form = Open();
                 var address = StartNewWithAddressA1(form);
+                Assert.Empty(Answering(() => TypeCell(address, 0, "AddressID", "A1")));
                 var messages = Answering(() => TypeCell(address, 1, "AddressID", "A1"));
                 Assert.Contains(messages, m => m.Contains("该地址编号已存在"));
                 Answering(() => Click(Toolbar(form, "保存")));
                 Assert.False(Torvoza.Fgs.Agent.Supply.ExistsByID("S100"));
+            });
+        }
+
+        [Fact]
+        public void Modify_DeletingARebateRowAsksFirstAndSaveStoresTheSupplierWithoutIt()
+        {
+            Run(() =>
+            {
+                Seed("S001", "甲供应商");
+                var form = Open("S001");
+                Click(Toolbar(form, "修改"));
+                var rebate = Grid(form, "dgRebate");
+                Focus(rebate, 0);
+                var messages = Answering(() => PressKey(rebate, Keys.Delete), Press("否"));
+                Assert.Contains(messages, m => m.Contains("请确认是否删除"));
+                Assert.Equal(1, rebate.Rows.Count);
+                Answering(() => PressKey(rebate, Keys.Delete), Press("是"));
+                Assert.Equal(0, rebate.Rows.Count);
+                messages = Answering(() => Click(Toolbar(form, "保存")));
+                Assert.Contains(messages, m => m.Contains("保存成功"));
+                Assert.Empty(Torvoza.Fgs.Agent.Supply.SelectByID("S001").Tables["SupplyRebate"].Rows);
+                Assert.True(Toolbar(form, "修改").Enabled);
             });
         }
 

@@ -176,7 +176,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public class OptionsCustomization { public bool AllowSort { get; set; } }
+    public class OptionsCustomization
+    {
+        private bool _AllowSort = true;
+
+        public bool AllowSort
+        {
+            get { return _AllowSort; }
+            set { _AllowSort = value; }
+        }
+    }
 
     public class OptionsNavigation { public bool EnterMoveNextColumn { get; set; } }
 
@@ -235,6 +244,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     int rowHandle = grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex;
                     if (_Binding || _Deleting || rowHandle == _FocusedRowHandle) return;
+                    // Mono 排序时先去掉所有行再重建：表中还有行时不把焦点移到 -1
+                    if (rowHandle < 0 && RowCount > 0) return;
                     if (_RowEdited)
                     {
                         _RowEdited = false;
@@ -243,18 +254,36 @@ namespace DevExpress.XtraGrid.Views.Grid
                     SetFocusedRowHandle(rowHandle);
                 };
                 grid.CellBeginEdit += delegate { _CellEdited = _RowEdited = true; };
+                grid.Sorted += delegate
+                {
+                    // 排序后焦点行是当前单元格所在的行，行中的数据已换
+                    _FocusedRowHandle = -1;
+                    if (grid.CurrentCell != null) SetFocusedRowHandle(grid.CurrentCell.RowIndex);
+                };
+                grid.SelectionChanged += delegate
+                {
+                    // 点行头时 Mono 只选中该行，焦点行跟着选中行
+                    if (_Binding || _Deleting || grid.SelectedRows.Count != 1 || grid.CurrentCell == null) return;
+                    if (grid.SelectedRows[0].Index != grid.CurrentCell.RowIndex) FocusedRowHandle = grid.SelectedRows[0].Index;
+                };
                 grid.CellValidating += Grid_CellValidating;
                 grid.Enter += delegate { if (CanAddRow && RowCount == 0) AddNewRow(); };
+                grid.ColumnAdded += delegate(object sender, DataGridViewColumnEventArgs e)
+                {
+                    e.Column.SortMode = _OptionsCustomization.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+                };
                 grid.KeyDown += delegate(object sender, KeyEventArgs e)
                 {
                     if (e.KeyCode == Keys.Down && AddRowAtEnd()) e.Handled = true;
+                    if (e.KeyCode != Keys.Delete || !CanDeleteRow || GetFocusedDataRow() == null) return;
+                    e.Handled = true;
+                    if (ConfirmDeleteRow()) DeleteRow(_FocusedRowHandle);
                 };
                 grid.EditingControlShowing += delegate(object sender, DataGridViewEditingControlShowingEventArgs e)
                 {
                     e.Control.KeyDown -= EditingControl_KeyDown;
                     e.Control.KeyDown += EditingControl_KeyDown;
                 };
-                grid.UserDeletingRow += delegate(object sender, DataGridViewRowCancelEventArgs e) { e.Cancel = !ConfirmDeleteRow(); };
                 grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e)
                 {
                     e.ThrowException = false;
@@ -371,6 +400,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         internal virtual bool CanAddRow { get { return false; } }
 
+        /// <summary>
+        /// 用户能否按 Delete 删除焦点行
+        /// </summary>
+        internal virtual bool CanDeleteRow { get { return false; } }
+
         public void DeleteRow(int rowHandle)
         {
             DataRow row = GetDataRow(rowHandle);
@@ -412,7 +446,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>
         /// 按选项设定能否编辑、新增、删除
         /// </summary>
-        internal virtual void ApplyOptions()
+        internal void ApplyOptions()
         {
             if (_GridControl == null) return;
             Grid.ReadOnly = !_OptionsBehavior.Editable;
@@ -424,7 +458,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!_CellEdited) return;
             BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
-            if (ValidatingEditor != null) ValidatingEditor(this, args);
+            if (ValidatingEditor != null && !Equals(e.FormattedValue, Grid[e.ColumnIndex, e.RowIndex].FormattedValue)) ValidatingEditor(this, args);
             HasColumnErrors = !args.Valid;
             Grid.Rows[e.RowIndex].ErrorText = args.Valid ? "" : args.ErrorText;
             if (args.Valid) _CellEdited = false;

@@ -30,31 +30,15 @@ namespace Torvoza.Controls
     /// </summary>
     public class DevGridView : GridView
     {
-        private bool _AllowAddRow;
-        private bool _AllowDeleteRow;
+        public bool AllowAddRow { get; set; }
 
-        public bool AllowAddRow
-        {
-            get { return _AllowAddRow; }
-            set { _AllowAddRow = value; ApplyOptions(); }
-        }
-
-        public bool AllowDeleteRow
-        {
-            get { return _AllowDeleteRow; }
-            set { _AllowDeleteRow = value; ApplyOptions(); }
-        }
+        public bool AllowDeleteRow { get; set; }
 
         public bool ShowDeleteMessage { get; set; }
 
-        internal override void ApplyOptions()
-        {
-            base.ApplyOptions();
-            if (GridControl == null) return;
-            Grid.AllowUserToDeleteRows = OptionsBehavior.Editable && _AllowDeleteRow;
-        }
+        internal override bool CanAddRow { get { return OptionsBehavior.Editable && AllowAddRow; } }
 
-        internal override bool CanAddRow { get { return OptionsBehavior.Editable && _AllowAddRow; } }
+        internal override bool CanDeleteRow { get { return OptionsBehavior.Editable && AllowDeleteRow; } }
 
         protected override bool ConfirmDeleteRow()
         {

@@ -314,6 +314,7 @@ namespace Dorvitec.Supply
                 for (int i = 0; i < dt.Rows.Count; ++i)
                 {
                     row = dt.Rows[i];
+                    if (row.RowState == DataRowState.Deleted) continue;
                     row["Supply_No"] = this.txtSupply_No.Text.Trim();
                 }
             }
