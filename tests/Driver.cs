@@ -54,7 +54,7 @@ namespace Supply.Tests
             DataRow row = ds.Tables["Supply"].Rows[0];
             row["Supply_No"] = no;
             row["Supply_Na"] = name;
-            row["Supply_Abv"] = name;
+            row["Supply_Abv"] = name.Substring(0, 1);
             row["Region"] = region;
             row["ShutOut"] = shutOut;
             row["Tag"] = false;
@@ -104,8 +104,8 @@ namespace Supply.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Types a value into a grid cell and commits it, as the user does with Enter.</summary>
-        public static void TypeCell(DataGridView grid, int row, string column, string text)
+        /// <summary>Types a value into a grid cell and commits it, as the user does with Enter, or leaves it in the editor.</summary>
+        public static void TypeCell(DataGridView grid, int row, string column, string text, bool commit = true)
         {
             ShowPageOf(grid);
             grid.Focus();
@@ -113,7 +113,7 @@ namespace Supply.Tests
             grid.BeginEdit(true);
             grid.EditingControl.Text = text;
             grid.NotifyCurrentCellDirty(true);
-            grid.EndEdit();
+            if (commit) grid.EndEdit();
             Application.DoEvents();
         }
 

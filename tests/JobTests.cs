@@ -36,6 +36,14 @@ namespace Supply.Tests
                 Type(Get<ComboBoxEdit>(filter, "cboRegion"), "华北");
                 Find(form);
                 Assert.Equal(new[] { "S002" }, Listed(form));
+                Type(Get<ComboBoxEdit>(filter, "cboRegion"), "");
+                Type(Get<TextEdit>(filter, "txtSupply_Na"), "甲供应商");
+                Find(form);
+                Assert.Equal(new[] { "S001" }, Listed(form));
+                Type(Get<TextEdit>(filter, "txtSupply_Na"), "");
+                Type(Get<TextEdit>(filter, "txtSupply_Abv"), "乙");
+                Find(form);
+                Assert.Equal(new[] { "S002" }, Listed(form));
             });
         }
 
@@ -85,18 +93,18 @@ namespace Supply.Tests
                 var form = Open();
                 Click(Toolbar(form, "新增"));
                 Assert.True(Get<Control>(form, "tabControlDorvitec1").Visible);
+                var address = Grid(form, "dgvAddress");
+                NewRow(address);
+                Assert.Contains(Answering(() => TypeCell(address, 0, "AddressID", "A1")), m => m.Contains("请输入供应商编号"));
+                TypeCell(address, 0, "Address", "上海路1号");
                 Type(Detail<TextEdit>(form, "txtSupply_No"), "S100");
                 Type(Detail<TextEdit>(form, "txtSupply_Na"), "新供应商");
                 Type(Detail<TextEdit>(form, "txtSupply_Abv"), "新");
                 Type(Detail<TextEdit>(form, "cboSort"), "食品");
-                var address = Grid(form, "dgvAddress");
-                NewRow(address);
-                TypeCell(address, 0, "AddressID", "A1");
-                TypeCell(address, 0, "Address", "上海路1号");
                 var rebate = Grid(form, "dgRebate");
                 NewRow(rebate);
                 TypeCell(rebate, 0, "RebateType", "正常");
-                TypeCell(rebate, 0, "Rebate", "3");
+                TypeCell(rebate, 0, "Rebate", "3", false);
                 var messages = Answering(() => Click(Toolbar(form, "保存")));
                 Assert.Contains(messages, m => m.Contains("保存成功"));
                 Assert.Equal(new[] { "S100" }, Listed(form));

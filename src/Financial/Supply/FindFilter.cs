@@ -71,7 +71,8 @@ namespace Dorvitec.Supply
             Common.Utility.AddFilter("Province", this.cboProvince.Text, _SmallData.Tables[0]);
             Common.Utility.AddFilter("Region", this.cboRegion.Text, _SmallData.Tables[0]);
             Common.Utility.AddFilter("Sort", this.cboSort.Text, _SmallData.Tables[0]);
-            Common.Utility.AddFilter("supply_abv", this.txtSupply_Na.Text, _SmallData.Tables[0]);                      
+            Common.Utility.AddFilter("Supply_Na", this.txtSupply_Na.Text, _SmallData.Tables[0]);
+            Common.Utility.AddFilter("supply_abv", this.txtSupply_Abv.Text, _SmallData.Tables[0]);                      
             string shutout=string.Empty;
             if (this.rdoShutOut.SelectedIndex == 1) shutout ="1";
             else if (this.rdoShutOut.SelectedIndex == 2) shutout = "0";
@@ -130,6 +131,7 @@ namespace Dorvitec.Supply
                 this.txtSupply_No.Text = dr["Supply_No"].ToString().Trim();
             }
             formFilter.Close();
+            formFilter.Dispose();
         }
 
         private void SetSupplyData()

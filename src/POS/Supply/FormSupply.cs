@@ -271,11 +271,14 @@ namespace Dorvitec.Supply
             gvAddress.UpdateCurrentRow();
             if (gvAddress.HasColumnErrors)
                 return;
+            gvRebate.PostEditor();
+            gvRebate.UpdateCurrentRow();
 
             if (!CheckInfo()) return;
 
             this.BindingContext[this._DsMain.Tables["Supply"]].EndCurrentEdit();
 
+            this.SetDataCustomer_ID(this._DsMain.Tables["SupplyAddress"]);
             RemoveEmptyRow();
 
             bool isModify = this.CurrentEditStatus == EditStatus.Edit ? true : false;
