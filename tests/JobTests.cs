@@ -90,7 +90,9 @@ namespace Supply.Tests
         {
             Run(() =>
             {
+                Seed("S001", "甲供应商", "", false, "B1");
                 var form = Open();
+                Find(form);
                 Click(Toolbar(form, "新增"));
                 Assert.True(Get<Control>(form, "tabControlDorvitec1").Visible);
                 var address = Grid(form, "dgvAddress");
@@ -107,7 +109,7 @@ namespace Supply.Tests
                 TypeCell(rebate, 0, "Rebate", "3", false);
                 var messages = Answering(() => Click(Toolbar(form, "保存")));
                 Assert.Contains(messages, m => m.Contains("保存成功"));
-                Assert.Equal(new[] { "S100" }, Listed(form));
+                Assert.Equal(new[] { "S001", "S100" }, Listed(form));
                 var stored = Torvoza.Fgs.Agent.Supply.SelectByID("S100");
                 Assert.Equal("新供应商", stored.Tables["Supply"].Rows[0]["Supply_Na"]);
                 Assert.Equal("食品", stored.Tables["Supply"].Rows[0]["Sort"]);

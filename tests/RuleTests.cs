@@ -71,15 +71,19 @@ namespace Supply.Tests
         }
 
         [Fact]
-        public void New_RefusesANumberThatExists()
+        public void New_RefusesANumberThatExistsOnLeavingItOrOnSave()
         {
             Run(() =>
             {
                 Seed("S001", "甲供应商");
                 var form = Open();
                 Click(Toolbar(form, "新增"));
+                Type(Detail<TextEdit>(form, "txtSupply_Na"), "新供应商");
+                Type(Detail<TextEdit>(form, "txtSupply_Abv"), "新");
                 var number = Detail<TextEdit>(form, "txtSupply_No");
                 Type(number, "S001");
+                Assert.Empty(Answering(() => Click(Toolbar(form, "保存"))));
+                Assert.Equal("甲供应商", Torvoza.Fgs.Agent.Supply.SelectByID("S001").Tables["Supply"].Rows[0]["Supply_Na"]);
                 Detail<TextEdit>(form, "txtSupply_Na").Focus();
                 Application.DoEvents();
                 Assert.True(number.Focused);

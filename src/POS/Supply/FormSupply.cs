@@ -218,6 +218,8 @@ namespace Dorvitec.Supply
             this.txtSupply_No.Focus();
 
             this._DsMain.Tables["Supply"].Clear();
+            this._DsMain.Tables["SupplyAddress"].Clear();
+            this._DsMain.Tables["SupplyRebate"].Clear();
             DataRow row = this._DsMain.Tables["Supply"].NewRow();
 
             row["Tag"] = false;
@@ -273,6 +275,7 @@ namespace Dorvitec.Supply
                 return;
             gvRebate.PostEditor();
             gvRebate.UpdateCurrentRow();
+            if (!this.ValidateChildren()) return;
 
             if (!CheckInfo()) return;
 
