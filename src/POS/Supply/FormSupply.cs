@@ -281,12 +281,12 @@ namespace Dorvitec.Supply
 
             this.BindingContext[this._DsMain.Tables["Supply"]].EndCurrentEdit();
 
-            this.SetDataCustomer_ID(this._DsMain.Tables["SupplyAddress"]);
+            this.SetDataSupply_No(this._DsMain.Tables["SupplyAddress"]);
             RemoveEmptyRow();
 
             bool isModify = this.CurrentEditStatus == EditStatus.Edit ? true : false;
 
-            this.SetDataCustomer_ID(this._DsMain.Tables["SupplyRebate"]);
+            this.SetDataSupply_No(this._DsMain.Tables["SupplyRebate"]);
 
             string currID = Torvoza.Fgs.Agent.Supply.Save(this._DsMain, isModify, this.txtSupply_No.Text, GlobalObject.UserID);
 
@@ -312,7 +312,7 @@ namespace Dorvitec.Supply
         /// 设置 Supply_No 字段值
         /// </summary>
         /// <param name="dt"></param>
-        private void SetDataCustomer_ID(DataTable dt)
+        private void SetDataSupply_No(DataTable dt)
         {
             DataRow row = null;
             if (dt.Columns["Supply_No"] != null)
@@ -417,7 +417,7 @@ namespace Dorvitec.Supply
 
         private void GetCompanyData()
         {
-            bteCompany_ID.DataSource = this.GetCustomerList();
+            bteCompany_ID.DataSource = this.GetCompanyList();
             bteCompany_ID.DisplayMember = "Company_abv";
             bteCompany_ID.ValueMember = "Company_ID";
             bteCompany_ID.FilterCaption = "公司编号";
@@ -429,7 +429,7 @@ namespace Dorvitec.Supply
         /// <summary>
         /// 取公司基本数据
         /// </summary>
-        private DataTable GetCustomerList()
+        private DataTable GetCompanyList()
         {
             DataTable dt = new DataTable();
 
