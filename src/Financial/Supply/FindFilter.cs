@@ -82,7 +82,7 @@ namespace Dorvitec.Supply
             {
                 if (dt.Rows.Count > 0)
                 {
-                    _SmallData.Tables.Add(((DataTable)this.txtSupply_No.ResultValue).Copy());
+                    _SmallData.Tables.Add(dt.Copy());
                 }
             }
             //增加通过供应商编号列款

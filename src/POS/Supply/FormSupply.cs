@@ -284,7 +284,7 @@ namespace Dorvitec.Supply
             this.SetDataSupply_No(this._DsMain.Tables["SupplyAddress"]);
             RemoveEmptyRow();
 
-            bool isModify = this.CurrentEditStatus == EditStatus.Edit ? true : false;
+            bool isModify = this.CurrentEditStatus == EditStatus.Edit;
 
             this.SetDataSupply_No(this._DsMain.Tables["SupplyRebate"]);
 
@@ -431,8 +431,6 @@ namespace Dorvitec.Supply
         /// </summary>
         private DataTable GetCompanyList()
         {
-            DataTable dt = new DataTable();
-
             DataSet ds = Dorvitec.Common.Utility.GetFilterDataSet();
             Dorvitec.Common.Utility.AddFilter("__Userno", Dorvitec.Generic.GlobalDorvitec.StaticUserID, ds.Tables[0]);
             Dorvitec.Common.Utility.AddFilter("IsEditRight", "1", ds.Tables[0]);
@@ -443,9 +441,7 @@ namespace Dorvitec.Supply
             //取公司数据
             DataTable dtCompany = Torvoza.Fgs.Agent.Company.Find(ds);
 
-            dt = dtCompany.DefaultView.ToTable(true, "Company_ID", "Company_Na", "Company_abv");
-
-            return dt;
+            return dtCompany.DefaultView.ToTable(true, "Company_ID", "Company_Na", "Company_abv");
         }
 
         private void GetData()
